@@ -443,7 +443,7 @@ namespace KonConf {
                     continue;
                 }
 
-                string[] words = str.Split("=");
+                string[] words = str.Split('=');
                 if (words.Length >= 2) {
                     string key = words[0];
                     string value = words[1];
@@ -632,7 +632,7 @@ namespace KonConf {
         private void buttonShowFolder_Click(object sender, EventArgs e) {
             System.Diagnostics.ProcessStartInfo executableStartInfo = new ProcessStartInfo {
                 FileName = "explorer.exe",
-                ArgumentList = { this.dir }
+                Arguments = this.dir
             };
             System.Diagnostics.Process.Start(executableStartInfo);
         }
