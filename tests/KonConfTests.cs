@@ -199,6 +199,7 @@ namespace KonConf.Tests {
 
         [Fact]
         public void StartGameSavesAndCloses() {
+            Assert.True(File.Exists("konkonWin.exe"));
             this.Open();
             this.Click("btnStart");
             Assert.True(File.Exists(ConfigPath));
