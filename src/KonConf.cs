@@ -210,7 +210,7 @@ namespace KonConf {
             this.selectCBItem(ref rCb, name);
         }
         private void selectCBItem(ref ComboBox rCb, String name) {
-            rCb.SelectedItem = 0;
+            rCb.SelectedIndex = 0;
             foreach (object item in rCb.Items) {
                 if (item == null) {
                     continue;

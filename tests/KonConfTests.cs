@@ -97,13 +97,13 @@ namespace KonConf.Tests {
         [Fact]
         public void LoadRestoresSavedValuesAtNextStart() {
             File.WriteAllLines(ConfigPath, new[] {
-                "CONTROLLER_ID=1", "TRIGGER_A=5", "TRIGGER_B=6", "TRIGGER_PAUSE=31", "TRIGGER_SS=7",
+                "CONTROLLER_ID=1", "TRIGGER_A=5", "TRIGGER_B=", "TRIGGER_PAUSE=31", "TRIGGER_SS=7",
                 "KEYBOARD_A=TAB", "KEYBOARD_B=SPACE", "KEYBOARD_PAUSE=-", "FULLSCREEN=TRUE", "FULLSCREEN_MODE=1",
                 "FULLSCREEN_WIDTH=1280", "FULLSCREEN_HEIGHT=720", "FULLSCREEN_DISPLAY=2", "FULLSCREEN_VIRTUAL=TRUE",
                 "WINDOWMODE_WIDTH=640", "WINDOWMODE_HEIGHT=400", "WAIT_VSYNC=FALSE", "BGM_VOLUME=10", "SE_VOLUME=200",
                 "XVI_MODE=FALSE", "BILINEAR_FILTER=TRUE", "GAME_LEVEL=3" }, ShiftJis);
             this.Open();
-            Assert.Equal(new[] { "1", "5", "6", "31" }, new[] { this.Text("cbControllerId"), this.Text("cbControllerA"), this.Text("cbControllerB"), this.Text("cbControllerPause") });
+            Assert.Equal(new[] { "1", "5", "-", "31" }, new[] { this.Text("cbControllerId"), this.Text("cbControllerA"), this.Text("cbControllerB"), this.Text("cbControllerPause") });
             Assert.Equal(new[] { "TAB", "SPACE", "-" }, new[] { this.Text("cbKeyboardA"), this.Text("cbKeyboardB"), this.Text("cbKeyboardPause") });
             Assert.True(this.Checked("rbFullscreen"));
             Assert.Equal("1280x720", this.Get<ComboBox>("cbFullScreenSize").SelectedItem.ToString());
@@ -137,6 +137,7 @@ namespace KonConf.Tests {
         [Theory]
         [InlineData("0", "800", "-", 0)]
         [InlineData("1", "800", "800", 2)]
+        [InlineData("1", "1366", "-", 0)]
         public void LoadSelectsFullScreenSize(string mode, string width, string widthExpected, int indexExpected) {
             File.WriteAllLines(ConfigPath, new[] { "FULLSCREEN_MODE=" + mode, "FULLSCREEN_WIDTH=" + width, "FULLSCREEN_HEIGHT=600" });
             this.Open();
