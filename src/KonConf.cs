@@ -59,8 +59,8 @@ namespace KonConf {
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnStart;
-        private System.Windows.Forms.Button button8;
-        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.Button btnExit;
+        private System.Windows.Forms.Button btnDefault;
         private System.Windows.Forms.ComboBox cbKeyboardPause;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label18;
@@ -328,11 +328,11 @@ namespace KonConf {
             }
         }
 
-        private void button9_Click(object sender, EventArgs e) {
+        private void btnDefault_Click(object sender, EventArgs e) {
             this.setDefault();
         }
 
-        private void button8_Click(object sender, EventArgs e) {
+        private void btnExit_Click(object sender, EventArgs e) {
             DialogResult dr;
             dr = MessageBox.Show("終了しますか？\n保存していないデータは失われます。", "確認",
                                       MessageBoxButtons.YesNo);

@@ -150,7 +150,7 @@ namespace KonConf.Tests {
             File.WriteAllLines(ConfigPath, new[] { "TRIGGER_A=5", "KEYBOARD_B=TAB", "FULLSCREEN_MODE=1",
                 "WINDOWMODE_WIDTH=1", "BGM_VOLUME=3", "XVI_MODE=FALSE", "GAME_LEVEL=0" });
             this.Open();
-            this.Click("button9");
+            this.Click("btnDefault");
             this.AssertDefaults();
         }
 
