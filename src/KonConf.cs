@@ -99,8 +99,7 @@ namespace KonConf {
             ButtonDetectDlg dlg = new ButtonDetectDlg();
             dlg.ShowDialog();
 
-            int detectedID = dlg.buttonId;
-            this.selectCBItem(ref this.cbControllerA, detectedID.ToString());
+            this.selectCBItem(ref this.cbControllerA, dlg.buttonId.ToString());
 
             dlg.Dispose();
         }
@@ -198,16 +197,14 @@ namespace KonConf {
             ButtonDetectDlg dlg = new ButtonDetectDlg();
             dlg.ShowDialog();
 
-            int detectedID = dlg.stickId;
             if (dlg.stickId >= 0) {
-                this.selectCBItem(ref this.cbControllerId, detectedID);
+                this.selectCBItem(ref this.cbControllerId, dlg.stickId);
             }
 
             dlg.Dispose();
         }
         private void selectCBItem(ref ComboBox rCb, int value) {
-            String name = value.ToString();
-            this.selectCBItem(ref rCb, name);
+            this.selectCBItem(ref rCb, value.ToString());
         }
         private void selectCBItem(ref ComboBox rCb, String name) {
             rCb.SelectedIndex = 0;
@@ -225,8 +222,7 @@ namespace KonConf {
             ButtonDetectDlg dlg = new ButtonDetectDlg();
             dlg.ShowDialog();
 
-            int detectedID = dlg.buttonId;
-            this.selectCBItem(ref this.cbControllerB, detectedID.ToString());
+            this.selectCBItem(ref this.cbControllerB, dlg.buttonId.ToString());
 
             dlg.Dispose();
         }
@@ -249,8 +245,7 @@ namespace KonConf {
             ButtonDetectDlg dlg = new ButtonDetectDlg();
             dlg.ShowDialog();
 
-            int detectedID = dlg.buttonId;
-            this.selectCBItem(ref this.cbControllerPause, detectedID.ToString());
+            this.selectCBItem(ref this.cbControllerPause, dlg.buttonId.ToString());
 
             dlg.Dispose();
         }
@@ -278,8 +273,7 @@ namespace KonConf {
             if (!this.slBGMVolume.Focused) {
                 return;
             }
-            int val = this.slBGMVolume.Value;
-            this.tbBGMVolume.Text = val.ToString();
+            this.tbBGMVolume.Text = this.slBGMVolume.Value.ToString();
         }
 
         private void tbBGMVolume_TextChanged(object sender, EventArgs e) {
@@ -305,8 +299,7 @@ namespace KonConf {
             if (!this.slSEVolume.Focused) {
                 return;
             }
-            int val = this.slSEVolume.Value;
-            this.tbSEVolume.Text = val.ToString();
+            this.tbSEVolume.Text = this.slSEVolume.Value.ToString();
         }
 
         private void tbSEVolume_TextChanged(object sender, EventArgs e) {
@@ -333,8 +326,7 @@ namespace KonConf {
         }
 
         private void btnExit_Click(object sender, EventArgs e) {
-            DialogResult dr;
-            dr = MessageBox.Show("終了しますか？\n保存していないデータは失われます。", "確認",
+            DialogResult dr = MessageBox.Show("終了しますか？\n保存していないデータは失われます。", "確認",
                                       MessageBoxButtons.YesNo);
             if (dr == DialogResult.Yes) {
                 this.Close();
@@ -451,15 +443,12 @@ namespace KonConf {
                 }
             }
             if (this.cbFullScreenSize.SelectedIndex > 0) {
-                bool ret;
                 int width;
                 bool retWidth = Int32.TryParse(this.tbFullScreenWidth.Text, out width);
                 int height;
-                ret = Int32.TryParse(this.tbFullScreenHeight.Text, out height);
-                if (retWidth && ret) {
-                    ScreenMode sm = new ScreenMode(width, height);
-                    string name = sm.ToString();
-                    this.selectCBItem(ref this.cbFullScreenSize, name);
+                bool retHeight = Int32.TryParse(this.tbFullScreenHeight.Text, out height);
+                if (retWidth && retHeight) {
+                    this.selectCBItem(ref this.cbFullScreenSize, new ScreenMode(width, height).ToString());
                 }
             } else {
                 this.tbFullScreenWidth.Text = "-";
